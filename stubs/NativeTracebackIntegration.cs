@@ -1,0 +1,16 @@
+// Stand-in for the host core's base class of ad-network add-ons, and for its two namespaces.
+namespace Soomla.Common { }
+namespace Soomla.Factories { }
+
+namespace Soomla.Traceback.Integrations
+{
+    public abstract class NativeTracebackIntegration
+    {
+        public abstract string GetIntegrationName();
+        public abstract string GetIntegrationDisplayName();
+        public abstract string GetIntegrationVersion();
+        public abstract string[] GetDependencies();
+        public abstract string GetiOSClassName();
+        public abstract string GetAndroidClassName();
+    }
+}
